@@ -87,13 +87,13 @@ namespace Pal
     }
 
     //挂载点的类型
+    /// <summary>
+    /// Each trailing comment names the model node for that point; members from 16 on give none.
+    /// Every value is explicit, so reordering members leaves integer casts unchanged. Unlike
+    /// the enums above, this one has no Total.
+    /// </summary>
     public enum MountPointType
     {
-        /// <summary>
-        /// Each trailing comment names the model node for that point; members from 16 on give none.
-        /// Every value is explicit, so reordering members leaves integer casts unchanged. Unlike
-        /// the enums above, this one has no Total.
-        /// </summary>
         Body = 0, 		// heros_01_t01_body
         Head = 1, 		// heros_01_t02_head
         HeadTop = 2, 		// heros_01_t04_head_ding
